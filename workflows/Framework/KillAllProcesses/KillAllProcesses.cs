@@ -1,0 +1,6 @@
+namespace DesafioNYTimes.Framework
+{
+    public class KillAllProcesses : System.Activities.Activity
+    {
+    }
+}

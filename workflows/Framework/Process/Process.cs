@@ -1,0 +1,6 @@
+namespace DesafioNYTimes.Framework
+{
+    public class Process : System.Activities.Activity
+    {
+    }
+}

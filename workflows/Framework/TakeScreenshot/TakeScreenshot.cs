@@ -1,0 +1,6 @@
+namespace DesafioNYTimes.Framework
+{
+    public class TakeScreenshot : System.Activities.Activity
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace DesafioNYTimes
+{
+    public class Main : System.Activities.Activity
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace DesafioNYTimes.Tests
+{
+    public class GetTransactionDataTestCase : System.Activities.Activity
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace DesafioNYTimes.Tests
+{
+    public class InitAllApplicationsTestCase : System.Activities.Activity
+    {
+    }
+}

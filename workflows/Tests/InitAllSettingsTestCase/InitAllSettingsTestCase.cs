@@ -1,0 +1,6 @@
+namespace DesafioNYTimes.Tests
+{
+    public class InitAllSettingsTestCase : System.Activities.Activity
+    {
+    }
+}

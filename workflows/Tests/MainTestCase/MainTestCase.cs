@@ -1,0 +1,6 @@
+namespace DesafioNYTimes.Tests
+{
+    public class MainTestCase : System.Activities.Activity
+    {
+    }
+}

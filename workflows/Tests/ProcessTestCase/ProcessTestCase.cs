@@ -1,0 +1,6 @@
+namespace DesafioNYTimes.Tests
+{
+    public class ProcessTestCase : System.Activities.Activity
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace DesafioNYTimes.Tests
+{
+    public class WorkflowTestCaseTemplate : System.Activities.Activity
+    {
+    }
+}

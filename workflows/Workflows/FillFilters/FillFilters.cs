@@ -1,0 +1,6 @@
+namespace DesafioNYTimes.Workflows
+{
+    public class FillFilters : System.Activities.Activity
+    {
+    }
+}
